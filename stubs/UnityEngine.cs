@@ -1,0 +1,38 @@
+// Stand-in for the Unity engine, which hosts this project's scripts and is not rebuilt here. It holds
+// only the engine members that the scripts call, so that they build and a host program can run them.
+using System.Collections.Generic;
+using System.Reflection;
+
+namespace UnityEngine {
+
+	public class MonoBehaviour {
+
+		// Calls this component's method of that name, private ones included, the way the engine
+		// calls Start and Update. A component without that method is left alone.
+		public void SendMessage (string methodName) {
+			GetType ().GetMethod (methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)?.Invoke (this, null);
+		}
+	}
+
+	// Keeps every key in memory, ints and strings in one dictionary.
+	public static class PlayerPrefs {
+
+		static readonly Dictionary<string, object> prefs = new Dictionary<string, object> ();
+
+		public static int GetInt (string key) {
+			return prefs.TryGetValue (key, out object value) && value is int number ? number : 0;
+		}
+
+		public static void SetInt (string key, int value) {
+			prefs [key] = value;
+		}
+
+		public static string GetString (string key) {
+			return prefs.TryGetValue (key, out object value) && value is string text ? text : "";
+		}
+
+		public static void SetString (string key, string value) {
+			prefs [key] = value;
+		}
+	}
+}
