@@ -11,9 +11,21 @@ public class LanguageLoaderTests {
 		PlayerPrefs.SetInt ("GLC", launchCount);
 		PlayerPrefs.SetInt ("SelectedLanuuage", storedLanguage);
 		AppCount.LanguageChanged = false;
+		return StartLoader ();
+	}
+
+	static LanguageLoader StartLoader () {
 		LanguageLoader loader = new LanguageLoader ();
 		loader.IndexSize = 90;
 		loader.SendMessage ("Start");
+		return loader;
+	}
+
+	// Both components sent Start, then Update, as at a launch of the game.
+	static LanguageLoader Launch () {
+		new AppCount ().SendMessage ("Start");
+		LanguageLoader loader = StartLoader ();
+		loader.SendMessage ("Update");
 		return loader;
 	}
 
@@ -68,5 +80,20 @@ public class LanguageLoaderTests {
 		Assert.Equal ("Escolha o Idioma", PlayerPrefs.GetString ("LANG21"));
 		Assert.Equal ("Isabelle desapareceu há quase quatro meses sem deixar vestígios.  \t", PlayerPrefs.GetString ("Dialog2_2"));
 		Assert.Equal (3, PlayerPrefs.GetInt ("SelectedLanuuage"));
+	}
+
+	[Fact]
+	public void NextLaunchRestoresTheChosenLanguage () {
+		PlayerPrefs.SetInt ("GLC", 0);
+		PlayerPrefs.SetInt ("SelectedLanuuage", 0);
+		LanguageLoader loader = Launch ();
+		AppCount.LanguageSelected = 3;
+		AppCount.LanguageChanged = true;
+		loader.SendMessage ("Update");
+
+		Launch ();
+
+		Assert.Equal (3, AppCount.LanguageSelected);
+		Assert.Equal ("Escolha o Idioma", PlayerPrefs.GetString ("LANG21"));
 	}
 }
