@@ -105,8 +105,7 @@ public class LanguageLoader : MonoBehaviour {
 		UN_KEY_COMMONLANG [54] = 54;
 		UN_KEY_COMMONLANG [55] = 55;
 		UN_KEY_COMMONLANG [56] = 56;
-		// Index 56 is assigned twice in a row; the second value is the one kept.
-		UN_KEY_COMMONLANG [56] = 57;
+		UN_KEY_COMMONLANG [57] = 57;
 
 		// Each language table is indexed the same way as UN_KEY_COMMONLANG, so position i in every
 		// language must hold the same label.
@@ -167,9 +166,7 @@ public class LanguageLoader : MonoBehaviour {
 		USA [54]= "Play";
 		USA [55]= "Congratulations";
 		USA [56]= "Times Up";
-		// As with the key table, the second assignment to index 56 replaces the first in each
-		// language.
-		USA [56]= "Previous Episode";
+		USA [57]= "Previous Episode";
 
 
 		Spanish [0]= "Jugar";
@@ -229,7 +226,7 @@ public class LanguageLoader : MonoBehaviour {
 		Spanish [54]="Jugar";
 		Spanish [55]="Enhorabuena";
 		Spanish [56]="Se acabó el tiempo";
-		Spanish [56]="Anterior Episodio";
+		Spanish [57]="Anterior Episodio";
 
 		Portuguese [0]= "Jogar";
 		Portuguese [1]= "Abandonar";
@@ -288,7 +285,7 @@ public class LanguageLoader : MonoBehaviour {
 		Portuguese [54]="Jogar";
 		Portuguese [55]="Parabéns";
 		Portuguese [56]="Tiempo Esgotado";
-		Portuguese [56]="Anterior Episódio";
+		Portuguese [57]="Anterior Episódio";
 
 		// Dialogue timing per UN_KEY index, stored in PlayerPrefs as text under "Dialogterm<key>".
 		// Values here are 0, 4 or 99. Entries past the last one set stay 0.

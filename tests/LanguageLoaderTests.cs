@@ -96,4 +96,14 @@ public class LanguageLoaderTests {
 		Assert.Equal (3, AppCount.LanguageSelected);
 		Assert.Equal ("Escolha o Idioma", PlayerPrefs.GetString ("LANG21"));
 	}
+
+	[Fact]
+	public void TimesUpAndPreviousEpisodeKeepTheirOwnKeys () {
+		LanguageLoader loader = Start (2, 2);
+
+		loader.SendMessage ("Update");
+
+		Assert.Equal ("Se acabó el tiempo", PlayerPrefs.GetString ("LANG56"));
+		Assert.Equal ("Anterior Episodio", PlayerPrefs.GetString ("LANG57"));
+	}
 }
