@@ -19,9 +19,9 @@ public class LanguageLoader : MonoBehaviour {
 	public static string[] Portuguese_Dialogs;
 	public static bool[] UpdateLanguageComplete;
 	/// <summary>
-	/// Length of every table below. It must be at least 90, because Start writes up to index 89 in
-	/// CH_TEM, UN_KEY and USA_Dialogs; a smaller value throws IndexOutOfRangeException partway
-	/// through Start.
+	/// Length of every table below but UN_KEY_COMMONLANG. It must be at least 90, because Start
+	/// writes up to index 89 in CH_TEM, UN_KEY and USA_Dialogs; a smaller value throws
+	/// IndexOutOfRangeException partway through Start.
 	/// </summary>
 	public int IndexSize;
 	/// <summary>
@@ -31,8 +31,8 @@ public class LanguageLoader : MonoBehaviour {
 	void Start () {
 
 
-		// All ten arrays get the same length, because Update indexes the label tables and the
-		// dialogue tables by the length of their key tables.
+		// Update indexes the label tables by the length of UN_KEY_COMMONLANG and the dialogue tables
+		// by that of UN_KEY, so neither key table may be longer than the tables it indexes.
 		UpdateLanguageComplete =new bool[IndexSize];
 		USA =new string[IndexSize];
 		Spanish =new string[IndexSize];
@@ -42,12 +42,12 @@ public class LanguageLoader : MonoBehaviour {
 		USA_Dialogs =new string[IndexSize];
 		Spanish_Dialogs =new string[IndexSize];
 		Portuguese_Dialogs = new string[IndexSize];
-		UN_KEY_COMMONLANG =new int[IndexSize];
+		// One key per label, 0 to 57, so no slot without a label writes over "LANG0".
+		UN_KEY_COMMONLANG =new int[58];
 
 		// Maps label index i to the number in its PlayerPrefs key "LANG<n>". For example, entry 12
 		// = 12 gives the key "LANG12" for USA[12]. Several indexes map to 99, so they share the
-		// key "LANG99", and the last of them written in index order is the one kept. Entries never
-		// set here stay 0 and write to "LANG0".
+		// key "LANG99", and the last of them written in index order is the one kept.
 		UN_KEY_COMMONLANG [0] = 0;
 		UN_KEY_COMMONLANG [1] = 99; 
 		UN_KEY_COMMONLANG [2] = 2; 
@@ -381,8 +381,7 @@ public class LanguageLoader : MonoBehaviour {
 		CH_TEM[89] = 0;
 
 		// Dialogue keys. Index i pairs UN_KEY[i] with CH_TEM[i] and with entry i of each dialogue
-		// table. Keys that repeat, like "5_1_1_1" at 78 and 79, write to the same PlayerPrefs
-		// entry, so the higher index wins.
+		// table.
 		UN_KEY [0]= "2_1";
 		UN_KEY [1]= "2_2";
 		UN_KEY [2]= "2_3";
@@ -464,7 +463,7 @@ public class LanguageLoader : MonoBehaviour {
 		UN_KEY [75]= "4_8_1_12";
 		UN_KEY [76]= "4_8_1_13";
 		UN_KEY [77]= "4_8_2_1";
-		UN_KEY [78]= "5_1_1_1";
+		UN_KEY [78]= "4_8_2_2";
 		UN_KEY [79]= "5_1_1_1";
 		UN_KEY [80]= "88_1_1";
 		UN_KEY [81]= "88_2_1";
@@ -572,8 +571,8 @@ public class LanguageLoader : MonoBehaviour {
 		USA_Dialogs [88]="It says, ‘Aut Vincere Aut Mori’ which is Latin for ‘to conquer or to die’.";
 		USA_Dialogs [89]="I can sense a lot of energy within the medallion. I hope this works against Arabelle.\t";
 
-		// Entries past the last one filled here stay null in this table, yet Update still passes
-		// them to PlayerPrefs for every index up to UN_KEY.Length.
+		// Entries past the last one filled here stay null in this table, and Update writes the
+		// English line in their place.
 		Spanish_Dialogs [0]="Ateriormente en la Mansión Misteriosa\t";
 		Spanish_Dialogs [1]="Isabelle desapareció hace casi 4 meses sin dejar rastro.  \t";
 		Spanish_Dialogs [2]="Durante dias traté de encontrarla hasta que su búsqueda me llevó hasta el Castillo Manor en España.\t";
@@ -710,7 +709,7 @@ public class LanguageLoader : MonoBehaviour {
 		Portuguese_Dialogs [64]="Ela estava escrevendo uma carta para seu irmão Sevilha , avisando sobre alguma coisa. Eu tenho que encontrar o resto das peças.\t";
 		Portuguese_Dialogs [65]="Aparentemente, as coisas não estavam indo bem entre ela eo médico. Eu ainda não tenho uma peça, eu me pergunto se está em algum lugar.\t";
 		Portuguese_Dialogs [66]="Arabelle estava com medo de alguma coisa... a sua carta não faz muito sentido, mas diz que o médico devia um Enfermagem em Delmellington.\t";
-		Portuguese_Dialogs [67]="Arabelle estava com medo de alguma coisa... a sua carta não faz muito sentido, mas diz que o médico devia um Enfermagem em Delmellington.\t";
+		Portuguese_Dialogs [67]="Talvez eu encontre algumas respostas lá.\t";
 
 
 
@@ -746,8 +745,7 @@ public class LanguageLoader : MonoBehaviour {
 			// but it still reaches the save and the flag reset after the switch.
 			switch (AppCount.LanguageSelected) {
 			case 1:
-				// Loops over UN_KEY_COMMONLANG.Length, which equals IndexSize, so every slot is
-				// written, including unused ones that map to "LANG0".
+				// Loops over UN_KEY_COMMONLANG.Length, so every label is written.
 				for (int i = 0; i < UN_KEY_COMMONLANG.Length; i++) {
 					
 					PlayerPrefs.SetString ("LANG" + UN_KEY_COMMONLANG [i].ToString (), USA [i]);
@@ -783,7 +781,7 @@ public class LanguageLoader : MonoBehaviour {
 				// changes.
 				for (int i = 0; i < UN_KEY.Length; i++) {
 					PlayerPrefs.SetString ("Dialogterm" + UN_KEY [i], CH_TEM [i].ToString ());
-					PlayerPrefs.SetString ("Dialog" + UN_KEY [i], Spanish_Dialogs [i]);
+					PlayerPrefs.SetString ("Dialog" + UN_KEY [i], Spanish_Dialogs [i] ?? USA_Dialogs [i]);
 					
 					
 				}
@@ -803,7 +801,7 @@ public class LanguageLoader : MonoBehaviour {
 				
 				for (int i = 0; i < UN_KEY.Length; i++) {
 					PlayerPrefs.SetString ("Dialogterm" + UN_KEY [i], CH_TEM [i].ToString ());
-					PlayerPrefs.SetString ("Dialog" + UN_KEY [i], Portuguese_Dialogs [i]);
+					PlayerPrefs.SetString ("Dialog" + UN_KEY [i], Portuguese_Dialogs [i] ?? USA_Dialogs [i]);
 					
 					
 				}

@@ -98,12 +98,26 @@ public class LanguageLoaderTests {
 	}
 
 	[Fact]
-	public void TimesUpAndPreviousEpisodeKeepTheirOwnKeys () {
+	public void EachLabelKeepsItsOwnKey () {
 		LanguageLoader loader = Start (2, 2);
 
 		loader.SendMessage ("Update");
 
+		Assert.Equal ("Jugar", PlayerPrefs.GetString ("LANG0"));
 		Assert.Equal ("Se acabó el tiempo", PlayerPrefs.GetString ("LANG56"));
 		Assert.Equal ("Anterior Episodio", PlayerPrefs.GetString ("LANG57"));
+	}
+
+	// Line 78 has its own key, and where a language has no line of its own the English one is written.
+	[Theory]
+	[InlineData (1)]
+	[InlineData (2)]
+	[InlineData (3)]
+	public void EachDialogueLineKeepsItsOwnKeyAndText (int language) {
+		LanguageLoader loader = Start (2, language);
+
+		loader.SendMessage ("Update");
+
+		Assert.Equal ("Well than let’s go and save Isabelle.", PlayerPrefs.GetString ("Dialog4_8_2_2"));
 	}
 }
